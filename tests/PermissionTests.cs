@@ -5,9 +5,6 @@ using Xunit;
 
 namespace Component.Permission.Abstractions.Tests
 {
-    /// <summary>
-    /// The rules that the library's own comments state.
-    /// </summary>
     public class PermissionTests
     {
         [Fact]
